@@ -3,13 +3,9 @@ using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine.Networking;
-using UnityEngine.Networking.Types;
-using Il2CppSystem.Net.Sockets;
 using Il2CppSystem.Net;
 using UnityEngine;
-using UnityEngine.Events;
 
 namespace UnityEngine.Networking
 {

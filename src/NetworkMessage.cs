@@ -5,13 +5,9 @@ namespace UnityEngine.Networking
     using System;
     using UnhollowerBaseLib;
     using UnhollowerBaseLib.Attributes;
-    using UnhollowerBaseLib.Runtime;
     using UnityEngine;
     using UnityEngine.Networking;
     using UnityEngine.Networking.NetworkSystem;
-    using UnityEngine.Networking.Types;
-    using UnityEngine.SceneManagement;
-    using UnityEngine.Scripting;
 
     /// <summary>
     /// Managed view of the game's NetworkMessage object. Every member reads or writes the native

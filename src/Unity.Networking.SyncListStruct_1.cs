@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 using UnityEngine.Networking;
 

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine.Networking;
-using UnityEngine.Networking.Match;
 
 namespace UnityEngine.Networking.NetworkSystem
 {

@@ -4,13 +4,9 @@ namespace UnityEngine.Networking.NetworkSystem
     using System;
     using UnhollowerBaseLib;
     using UnhollowerBaseLib.Attributes;
-    using UnhollowerBaseLib.Runtime;
     using UnityEngine;
     using UnityEngine.Networking;
     using UnityEngine.Networking.NetworkSystem;
-    using UnityEngine.Networking.Types;
-    using UnityEngine.SceneManagement;
-    using UnityEngine.Scripting;
 
     /// <summary>
     /// Message that carries a single string. Serialize and Deserialize are dispatched virtually on

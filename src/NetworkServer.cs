@@ -1,0 +1,30 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace UnityEngine.Networking
+{
+    /// <summary>
+    /// Managed view of the game's NetworkServer, the server that a local connection to the server
+    /// belongs to.
+    /// </summary>
+    public class NetworkServer : Il2CppSystem.Object
+    {
+        static NetworkServer()
+        {
+            // The class pointer is stored first and the class initialised, like every wrapper's
+            // binding, before the type is used.
+            Il2CppClassPointerStore<NetworkServer>.NativeClassPtr = IL2CPP.GetIl2CppClass("com.unity.multiplayer-hlapi.Runtime.dll", "UnityEngine.Networking", "NetworkServer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NetworkServer>.NativeClassPtr);
+        }
+
+        /// <summary>
+        /// Wraps an existing native object without running any native constructor.
+        /// </summary>
+        public NetworkServer(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+        public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<NetworkServer>.NativeClassPtr));
+    }
+}
