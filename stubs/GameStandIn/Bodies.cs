@@ -1,7 +1,6 @@
 // Stand-in for the game's compiled native code (not rebuilt): the bodies of the attribute, id,
 // transport, connection and component methods that the wrappers invoke.
 using System;
-using UnhollowerBaseLib;
 
 namespace GameStandIn
 {

@@ -134,7 +134,7 @@ namespace GameStandIn
             .Static("Zero", 4, p => *(uint*)p = 0);
         public static readonly NativeClass NetworkSceneId = Struct(Net, "NetworkSceneId").Field("m_Value", 4);
         public static readonly NativeClass UIntFloat = Struct(Net, "UIntFloat")
-            .Field("floatValue", 4).Field("intValue", 4).Field("doubleValue", 8).Field("longValue", 8).ValueSizeOf(8);
+            .Union("floatValue", 4).Union("intValue", 4).Union("doubleValue", 8).Union("longValue", 8);
 
         public static readonly NativeClass MessageBase = Define(Hlapi, Net, "MessageBase", Object);
         public static readonly NativeClass NetBuffer = Define(Hlapi, Net, "NetBuffer", Object).Field("m_Buffer", FieldKind.Object).Field("m_Pos", 4);

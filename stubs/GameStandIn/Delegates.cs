@@ -50,7 +50,7 @@ namespace GameStandIn
 
         static Delegate Managed(IntPtr entry) => Native.FromHandle<Delegate>(Native.Get<IntPtr>(entry, "m_Handle"));
 
-        static ParameterInfo[] Parameters(IntPtr native) => Managed(Entries(native)[0]).GetType().GetMethod("Invoke").GetParameters();
+        static ParameterInfo[] ParametersOf(Delegate managed) => managed.GetType().GetMethod("Invoke").GetParameters();
 
         /// <summary>A native argument as the managed parameter's type: a wrapper of an object, or a struct read from its address.</summary>
         static object ToManaged(Type type, IntPtr arg)
@@ -66,8 +66,7 @@ namespace GameStandIn
             foreach (var entry in Entries(self))
             {
                 var managed = Managed(entry);
-                var parameters = managed.GetType().GetMethod("Invoke").GetParameters();
-                var values = parameters.Select((p, i) => ToManaged(p.ParameterType, (IntPtr)args[i])).ToArray();
+                var values = ParametersOf(managed).Select((p, i) => ToManaged(p.ParameterType, (IntPtr)args[i])).ToArray();
                 object returned;
                 try
                 {
@@ -86,7 +85,7 @@ namespace GameStandIn
         /// <summary>Runs the call at once and keeps its result or exception, then calls the callback if there is one.</summary>
         public static IntPtr BeginInvoke(NativeMethod m, IntPtr self, void** args)
         {
-            int count = Parameters(self).Length;
+            int count = ParametersOf(Managed(Entries(self)[0])).Length;
             var asyncResult = Native.New(Classes.AsyncResult);
             Native.Set(asyncResult, "state", (IntPtr)args[count + 1]);
             try

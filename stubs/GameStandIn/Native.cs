@@ -59,6 +59,9 @@ namespace GameStandIn
 
         public NativeClass Field(string name, FieldKind kind, int elementSize = 0) => AddField(name, kind, IntPtr.Size, elementSize);
 
+        /// <summary>Adds a field over the same first bytes as the class's other union fields.</summary>
+        public NativeClass Union(string name, int size) => AddField(name, FieldKind.Value, size, 0, HeaderSize);
+
         /// <summary>Adds a static field with its own storage, set by <paramref name="init"/> at class init.</summary>
         public NativeClass Static(string name, int size, Action<IntPtr> init, FieldKind kind = FieldKind.Value)
         {
@@ -66,7 +69,7 @@ namespace GameStandIn
             field.StaticAddress = Native.Alloc(field.Size);
             field.Handle = Native.HandleOf(field);
             Fields.Add(field);
-            if (init != null) StaticInit += () => init(field.StaticAddress);
+            StaticInit += () => init(field.StaticAddress);
             return this;
         }
 
@@ -85,14 +88,14 @@ namespace GameStandIn
             return this;
         }
 
-        NativeClass AddField(string name, FieldKind kind, int size, int elementSize)
+        NativeClass AddField(string name, FieldKind kind, int size, int elementSize, int? at = null)
         {
             int align = size >= 8 ? 8 : size >= 4 ? 4 : size >= 2 ? 2 : 1;
-            int offset = (InstanceSize + align - 1) / align * align;
+            int offset = at ?? (InstanceSize + align - 1) / align * align;
             var field = new NativeField { Name = name, Kind = kind, Size = size, ElementSize = elementSize, Offset = (uint)offset };
             field.Handle = Native.HandleOf(field);
             Fields.Add(field);
-            InstanceSize = offset + size;
+            InstanceSize = Math.Max(InstanceSize, offset + size);
             return this;
         }
 
