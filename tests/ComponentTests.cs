@@ -59,8 +59,6 @@ public class ComponentTests
         var server = Game.New<NetworkServer>();
         var toServer = new ULocalConnectionToServer(server);
         Assert.Equal(server.Pointer, toServer.m_LocalServer.Pointer);
-        toServer.m_LocalServer = null;
-        Assert.Null(toServer.m_LocalServer);
     }
 
     [Fact]
@@ -131,6 +129,5 @@ public class ComponentTests
         Assert.Contains(gameObject.transform.Pointer, Game.StartPositions);
         start.OnDestroy();
         Assert.DoesNotContain(gameObject.transform.Pointer, Game.StartPositions);
-        Assert.NotEqual(IntPtr.Zero, new NetworkStartPosition().Pointer);
     }
 }

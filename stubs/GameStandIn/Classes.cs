@@ -16,16 +16,16 @@ namespace GameStandIn
         public static NativeClass Find(string assembly, string ns, string name) =>
             table.TryGetValue(assembly + "|" + ns + "|" + name, out var cls) ? cls : null;
 
-        static NativeClass Define(string assembly, string ns, string name, NativeClass parent, bool valueType = false)
+        static NativeClass Define(string assembly, string ns, string name, NativeClass parent)
         {
-            var cls = new NativeClass { Assembly = assembly, Namespace = ns, Name = name, Parent = parent, IsValueType = valueType };
+            var cls = new NativeClass { Assembly = assembly, Namespace = ns, Name = name, Parent = parent };
             if (parent != null) cls.InstanceSize = parent.InstanceSize;
             cls.Handle = Native.HandleOf(cls);
             table[assembly + "|" + ns + "|" + name] = cls;
             return cls;
         }
 
-        static NativeClass Struct(string ns, string name) => Define(Hlapi, ns, name, ValueType, true);
+        static NativeClass Struct(string ns, string name) => Define(Hlapi, ns, name, ValueType);
 
         static NativeClass Attribute(string name, int ctor, bool channel)
         {

@@ -43,7 +43,7 @@ namespace GameStandIn
         public string Assembly, Namespace, Name;
         public NativeClass Parent, Template;
         public NativeClass[] GenericArgs;
-        public bool IsValueType, Initialized;
+        public bool Initialized;
         public int InstanceSize = HeaderSize;
         public Action StaticInit;
         public IntPtr Handle;

@@ -21,12 +21,6 @@ namespace UnhollowerBaseLib
 
         public int Length => Native.ArrayLength(Pointer);
 
-        public T this[int index]
-        {
-            get => Items[index];
-            set => Items[index] = value;
-        }
-
         Span<T> Items => new Span<T>(Native.ArrayData(Pointer), Length);
 
         public IEnumerator<T> GetEnumerator() => ((IEnumerable<T>)Items.ToArray()).GetEnumerator();

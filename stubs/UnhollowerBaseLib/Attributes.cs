@@ -9,10 +9,7 @@ namespace UnhollowerBaseLib.Attributes
     {
         public CallerCountAttribute(int count)
         {
-            Count = count;
         }
-
-        public int Count { get; }
     }
 
     [AttributeUsage(AttributeTargets.All)]
