@@ -4,7 +4,6 @@
 // and shows what the GUI drew, the start positions and the mode a manager was started in.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
