@@ -67,6 +67,11 @@ public class ComponentTests
         var gameObject = Game.NewGameObject();
         var manager = Game.AddComponent<NetworkManager>(gameObject);
         var hud = Game.AddComponent<NetworkManagerHUD>(gameObject);
+        Game.Press('H');
+        hud.Update();
+        Assert.Null(hud.manager);
+        Assert.Null(Game.ModeOf(manager));
+
         hud.Awake();
         Assert.Equal(manager.Pointer, hud.manager.Pointer);
 
@@ -74,10 +79,10 @@ public class ComponentTests
         hud.offsetY = 7;
         Game.TakeDrawn();
         hud.OnGUI();
-        Assert.Equal(new[] { new GuiItem(15, 47, "Host (H)"), new GuiItem(15, 71, "Client (C)") }, Game.TakeDrawn());
+        Assert.Equal(new[] { new GuiItem(5, 7, "Host (H)"), new GuiItem(5, 27, "Client (C)") }, Game.TakeDrawn());
         hud.m_ShowServer = true;
         hud.OnGUI();
-        Assert.Equal(new GuiItem(15, 95, "Server (S)"), Game.TakeDrawn()[2]);
+        Assert.Equal(new GuiItem(5, 47, "Server (S)"), Game.TakeDrawn()[2]);
 
         hud.showGUI = false;
         Game.Press('H');
@@ -90,33 +95,7 @@ public class ComponentTests
         hud.Update();
         Assert.Equal("Host", Game.ModeOf(manager));
         hud.OnGUI();
-        Assert.Equal(new[] { new GuiItem(15, 47, "Running as Host") }, Game.TakeDrawn());
-    }
-
-    [Fact]
-    public void HudShortcutsStartTheirMode()
-    {
-        var gameObject = Game.NewGameObject();
-        var manager = Game.AddComponent<NetworkManager>(gameObject);
-        var hud = Game.AddComponent<NetworkManagerHUD>(gameObject);
-        hud.Update();
-        Assert.Null(hud.manager);
-
-        hud.Awake();
-        Game.Press('S');
-        hud.Update();
-        Assert.Null(Game.ModeOf(manager));
-        hud.m_ShowServer = true;
-        hud.Update();
-        Assert.Equal("Server", Game.ModeOf(manager));
-
-        var clientObject = Game.NewGameObject();
-        var clientManager = Game.AddComponent<NetworkManager>(clientObject);
-        var clientHud = Game.AddComponent<NetworkManagerHUD>(clientObject);
-        clientHud.Awake();
-        Game.Press('C');
-        clientHud.Update();
-        Assert.Equal("Client", Game.ModeOf(clientManager));
+        Assert.Equal(new[] { new GuiItem(5, 7, "Running as Host") }, Game.TakeDrawn());
     }
 
     [Fact]

@@ -120,12 +120,12 @@ namespace GameStandIn
             return IntPtr.Zero;
         }
 
-        /// <summary>Draws the start controls of a stopped manager, or its mode, from (10, 40) moved by the offsets.</summary>
+        /// <summary>Draws the start controls of a stopped manager, or its mode, from (offsetX, offsetY) one 20-pixel row apart.</summary>
         public static IntPtr HudOnGUI(NativeMethod m, IntPtr self, void** args)
         {
             var manager = Native.Get<IntPtr>(self, "manager");
             if (!Native.Get<bool>(self, "showGUI") || manager == IntPtr.Zero) return IntPtr.Zero;
-            int x = 10 + Native.Get<int>(self, "offsetX"), y = 40 + Native.Get<int>(self, "offsetY");
+            int x = Native.Get<int>(self, "offsetX"), y = Native.Get<int>(self, "offsetY");
             var mode = Native.ReadString(Native.Get<IntPtr>(manager, "m_Mode"));
             if (mode != null)
             {
@@ -133,8 +133,8 @@ namespace GameStandIn
                 return IntPtr.Zero;
             }
             Engine.Draw(x, y, "Host (H)");
-            Engine.Draw(x, y + 24, "Client (C)");
-            if (Native.Get<bool>(self, "m_ShowServer")) Engine.Draw(x, y + 48, "Server (S)");
+            Engine.Draw(x, y + 20, "Client (C)");
+            if (Native.Get<bool>(self, "m_ShowServer")) Engine.Draw(x, y + 40, "Server (S)");
             return IntPtr.Zero;
         }
 

@@ -8,7 +8,7 @@ namespace GameStandIn
 {
     public static unsafe class Classes
     {
-        const string Corlib = "mscorlib.dll", Core = "UnityEngine.CoreModule.dll", Hlapi = "com.unity.multiplayer-hlapi.Runtime.dll";
+        const string Corlib = "mscorlib.dll", Core = "UnityEngine.CoreModule.dll", NetworkingAssembly = "com.unity.multiplayer-hlapi.Runtime.dll";
         const string Net = "UnityEngine.Networking", NetSystem = "UnityEngine.Networking.NetworkSystem";
 
         static readonly Dictionary<string, NativeClass> table = new Dictionary<string, NativeClass>();
@@ -25,22 +25,22 @@ namespace GameStandIn
             return cls;
         }
 
-        static NativeClass Struct(string ns, string name) => Define(Hlapi, ns, name, ValueType);
+        static NativeClass Struct(string ns, string name) => Define(NetworkingAssembly, ns, name, ValueType);
 
         static NativeClass Attribute(string name, int ctor, bool channel)
         {
-            var cls = Define(Hlapi, Net, name, SystemAttribute).Method(ctor, ".ctor", channel ? Bodies.ChannelAttributeCtor : Bodies.Nothing);
+            var cls = Define(NetworkingAssembly, Net, name, SystemAttribute).Method(ctor, ".ctor", channel ? Bodies.ChannelAttributeCtor : Bodies.Nothing);
             return channel ? cls.Field("channel", 4) : cls;
         }
 
         static NativeClass Message(string name, int deserialize, int serialize, int ctor, NativeClass parent = null) =>
-            Define(Hlapi, NetSystem, name, parent ?? MessageBase)
+            Define(NetworkingAssembly, NetSystem, name, parent ?? MessageBase)
                 .Method(deserialize, "Deserialize", Serialization.Deserialize)
                 .Method(serialize, "Serialize", Serialization.Serialize)
                 .Method(ctor, ".ctor", Bodies.Nothing);
 
         static NativeClass Delegate(string name, int firstToken) =>
-            Define(Hlapi, Net, name, MulticastDelegate)
+            Define(NetworkingAssembly, Net, name, MulticastDelegate)
                 .Method(firstToken + 1, "Invoke", Delegates.Invoke)
                 .Method(firstToken + 2, "BeginInvoke", Delegates.BeginInvoke)
                 .Method(firstToken + 3, "EndInvoke", Delegates.EndInvoke);
@@ -69,14 +69,14 @@ namespace GameStandIn
         public static readonly NativeClass MonoBehaviour = Define(Core, "UnityEngine", "MonoBehaviour", Component);
         public static readonly NativeClass GameObject = Define(Core, "UnityEngine", "GameObject", EngineObject)
             .Field("m_Components", FieldKind.Object).Field("m_Transform", FieldKind.Object);
-        public static readonly NativeClass GlobalConfig = Define("UnityEngine.UNETModule.dll", Net, "GlobalConfig", Object);
+        public static readonly NativeClass GlobalConfig = Define(NetworkingAssembly, Net, "GlobalConfig", Object);
 
         // The game's networking assembly.
-        public static readonly NativeClass Channels = Define(Hlapi, Net, "Channels", Object)
+        public static readonly NativeClass Channels = Define(NetworkingAssembly, Net, "Channels", Object)
             .Static("DefaultReliable", 4, p => *(int*)p = 0)
             .Static("DefaultUnreliable", 4, p => *(int*)p = 1)
             .Method(0x600054E, ".ctor", Bodies.Nothing);
-        public static readonly NativeClass SyncVarAttribute = Define(Hlapi, Net, "SyncVarAttribute", SystemAttribute)
+        public static readonly NativeClass SyncVarAttribute = Define(NetworkingAssembly, Net, "SyncVarAttribute", SystemAttribute)
             .Field("hook", FieldKind.String).Method(100663399, ".ctor", Bodies.SyncVarCtor);
         public static readonly NativeClass CommandAttribute = Attribute("CommandAttribute", 100663400, true);
         public static readonly NativeClass ClientRpcAttribute = Attribute("ClientRpcAttribute", 100663401, true);
@@ -87,11 +87,11 @@ namespace GameStandIn
         public static readonly NativeClass ClientAttribute = Attribute("ClientAttribute", 100663406, false);
         public static readonly NativeClass ClientCallbackAttribute = Attribute("ClientCallbackAttribute", 100663407, false);
 
-        public static readonly NativeClass INetworkTransport = Define(Hlapi, Net, "INetworkTransport", null)
+        public static readonly NativeClass INetworkTransport = Define(NetworkingAssembly, Net, "INetworkTransport", null)
             .Method(100663439, "Init", null).Method(100663440, "Init(GlobalConfig)", null)
             .Method(100663441, "get_IsStarted", null).Method(100663442, "Shutdown", null)
             .Method(100663450, "DoesEndPointUsePlatformProtocols", null).Method(100663464, "StopBroadcastDiscovery", null);
-        public static readonly NativeClass DefaultNetworkTransport = Define(Hlapi, Net, "DefaultNetworkTransport", Object)
+        public static readonly NativeClass DefaultNetworkTransport = Define(NetworkingAssembly, Net, "DefaultNetworkTransport", Object)
             .Method(100663408, ".ctor", Bodies.Nothing)
             .Method(100663409, "get_IsStarted", Bodies.TransportIsStarted)
             .Method(100663419, "DoesEndPointUsePlatformProtocols", Bodies.TransportUsesPlatformProtocols)
@@ -100,27 +100,27 @@ namespace GameStandIn
             .Method(100663433, "Shutdown", Bodies.TransportShutdown)
             .Method(100663435, "StopBroadcastDiscovery", Bodies.Nothing);
 
-        public static readonly NativeClass NetworkConnection = Define(Hlapi, Net, "NetworkConnection", Object);
-        public static readonly NativeClass LocalClient = Define(Hlapi, Net, "LocalClient", Object);
-        public static readonly NativeClass NetworkServer = Define(Hlapi, Net, "NetworkServer", Object);
-        public static readonly NativeClass ULocalConnectionToClient = Define(Hlapi, Net, "ULocalConnectionToClient", NetworkConnection)
+        public static readonly NativeClass NetworkConnection = Define(NetworkingAssembly, Net, "NetworkConnection", Object);
+        public static readonly NativeClass LocalClient = Define(NetworkingAssembly, Net, "LocalClient", Object);
+        public static readonly NativeClass NetworkServer = Define(NetworkingAssembly, Net, "NetworkServer", Object);
+        public static readonly NativeClass ULocalConnectionToClient = Define(NetworkingAssembly, Net, "ULocalConnectionToClient", NetworkConnection)
             .Field("m_LocalClient", FieldKind.Object)
             .Method(100663476, "get_localClient", (m, self, args) => Native.Get<IntPtr>(self, "m_LocalClient"))
             .Method(100663477, ".ctor(LocalClient)", (m, self, args) => Bodies.Store(self, "m_LocalClient", args));
-        public static readonly NativeClass ULocalConnectionToServer = Define(Hlapi, Net, "ULocalConnectionToServer", NetworkConnection)
+        public static readonly NativeClass ULocalConnectionToServer = Define(NetworkingAssembly, Net, "ULocalConnectionToServer", NetworkConnection)
             .Field("m_LocalServer", FieldKind.Object)
             .Method(100663485, ".ctor(NetworkServer)", (m, self, args) => Bodies.Store(self, "m_LocalServer", args));
 
-        public static readonly NativeClass NetworkIdentity = Define(Hlapi, Net, "NetworkIdentity", MonoBehaviour)
+        public static readonly NativeClass NetworkIdentity = Define(NetworkingAssembly, Net, "NetworkIdentity", MonoBehaviour)
             .Field("m_NetId", 4).Method(0, ".ctor", Bodies.NetworkIdentityCtor);
-        public static readonly NativeClass NetworkManager = Define(Hlapi, Net, "NetworkManager", MonoBehaviour).Field("m_Mode", FieldKind.String);
-        public static readonly NativeClass NetworkManagerHUD = Define(Hlapi, Net, "NetworkManagerHUD", MonoBehaviour)
+        public static readonly NativeClass NetworkManager = Define(NetworkingAssembly, Net, "NetworkManager", MonoBehaviour).Field("m_Mode", FieldKind.String);
+        public static readonly NativeClass NetworkManagerHUD = Define(NetworkingAssembly, Net, "NetworkManagerHUD", MonoBehaviour)
             .Field("manager", FieldKind.Object).Field("showGUI", 1).Field("offsetX", 4).Field("offsetY", 4).Field("m_ShowServer", 1)
             .Method(100664086, "Awake", Bodies.HudAwake)
             .Method(100664087, "Update", Bodies.HudUpdate)
             .Method(100664088, "OnGUI", Bodies.HudOnGUI)
             .Method(100664089, ".ctor", Bodies.HudCtor);
-        public static readonly NativeClass NetworkStartPosition = Define(Hlapi, Net, "NetworkStartPosition", MonoBehaviour)
+        public static readonly NativeClass NetworkStartPosition = Define(NetworkingAssembly, Net, "NetworkStartPosition", MonoBehaviour)
             .Method(100664398, "Awake", Bodies.StartPositionAwake)
             .Method(100664399, "OnDestroy", Bodies.StartPositionOnDestroy)
             .Method(100664400, ".ctor", Bodies.Nothing);
@@ -136,10 +136,10 @@ namespace GameStandIn
         public static readonly NativeClass UIntFloat = Struct(Net, "UIntFloat")
             .Union("floatValue", 4).Union("intValue", 4).Union("doubleValue", 8).Union("longValue", 8);
 
-        public static readonly NativeClass MessageBase = Define(Hlapi, Net, "MessageBase", Object);
-        public static readonly NativeClass NetBuffer = Define(Hlapi, Net, "NetBuffer", Object).Field("m_Buffer", FieldKind.Object).Field("m_Pos", 4);
-        public static readonly NativeClass NetworkReader = Define(Hlapi, Net, "NetworkReader", Object).Field("m_buf", FieldKind.Object);
-        public static readonly NativeClass NetworkWriter = Define(Hlapi, Net, "NetworkWriter", Object)
+        public static readonly NativeClass MessageBase = Define(NetworkingAssembly, Net, "MessageBase", Object);
+        public static readonly NativeClass NetBuffer = Define(NetworkingAssembly, Net, "NetBuffer", Object).Field("m_Buffer", FieldKind.Object).Field("m_Pos", 4);
+        public static readonly NativeClass NetworkReader = Define(NetworkingAssembly, Net, "NetworkReader", Object).Field("m_buf", FieldKind.Object);
+        public static readonly NativeClass NetworkWriter = Define(NetworkingAssembly, Net, "NetworkWriter", Object)
             .Field("m_Buffer", FieldKind.Object)
             .Static("k_MaxStringLength", 4, p => *(int*)p = 32768)
             .Static("s_Encoding", IntPtr.Size, p => *(IntPtr*)p = Bodies.NewEncoding(65001), FieldKind.Object)
@@ -160,7 +160,7 @@ namespace GameStandIn
             .Method(100664567, "SeekZero", Serialization.WriterSeekZero)
             .Method(100664569, "FinishMessage", Serialization.WriterFinishMessage);
 
-        public static readonly NativeClass NetworkMessage = Define(Hlapi, Net, "NetworkMessage", Object)
+        public static readonly NativeClass NetworkMessage = Define(NetworkingAssembly, Net, "NetworkMessage", Object)
             .Field("msgType", 2).Field("conn", FieldKind.Object).Field("reader", FieldKind.Object).Field("channelId", 4)
             .Static("MaxMessageSize", 4, p => *(int*)p = 65535)
             .Method(0x600054B, "ReadMessage", Serialization.ReadMessage)
@@ -169,8 +169,8 @@ namespace GameStandIn
         public static readonly NativeClass SpawnDelegate = Delegate("SpawnDelegate", 100664639);
         public static readonly NativeClass UnSpawnDelegate = Delegate("UnSpawnDelegate", 100664643);
 
-        public static readonly NativeClass SyncList = Define(Hlapi, Net, "SyncList`1", Object);
-        public static readonly NativeClass SyncListStruct = Define(Hlapi, Net, "SyncListStruct`1", SyncList)
+        public static readonly NativeClass SyncList = Define(NetworkingAssembly, Net, "SyncList`1", Object);
+        public static readonly NativeClass SyncListStruct = Define(NetworkingAssembly, Net, "SyncListStruct`1", SyncList)
             .Field("m_Objects", FieldKind.Structs)
             .Method(100664606, "DeserializeItem", Serialization.SyncListDeserializeItem)
             .Method(100664608, "get_Count", Serialization.SyncListCount)
@@ -178,21 +178,21 @@ namespace GameStandIn
 
         public static readonly NativeClass PeerInfoPlayer = Struct(NetSystem, "PeerInfoPlayer")
             .Field("netId", 4).Field("playerControllerId", 2).ValueSizeOf(8);
-        public static readonly NativeClass StringMessage = Define(Hlapi, NetSystem, "StringMessage", MessageBase)
+        public static readonly NativeClass StringMessage = Define(NetworkingAssembly, NetSystem, "StringMessage", MessageBase)
             .Field("value", FieldKind.String)
             .Method(0x600054F, ".ctor", Bodies.Nothing)
             .Method(0x6000550, ".ctor(String)", (m, self, args) => Bodies.Store(self, "value", args))
             .Method(0x6000551, "Deserialize", Serialization.Deserialize)
             .Method(0x6000552, "Serialize", Serialization.Serialize);
-        public static readonly NativeClass IntegerMessage = Define(Hlapi, NetSystem, "IntegerMessage", MessageBase)
+        public static readonly NativeClass IntegerMessage = Define(NetworkingAssembly, NetSystem, "IntegerMessage", MessageBase)
             .Field("value", 4)
             .Method(0x6000553, ".ctor", Bodies.Nothing)
             .Method(0x6000555, "Deserialize", Serialization.Deserialize)
             .Method(0x6000556, "Serialize", Serialization.Serialize);
         public static readonly NativeClass EmptyMessage = Message("EmptyMessage", 100664663, 100664664, 100664665);
         public static readonly NativeClass ErrorMessage = Message("ErrorMessage", 100664666, 100664667, 100664668).Field("errorCode", 4);
-        public static readonly NativeClass ReadyMessage = Define(Hlapi, NetSystem, "ReadyMessage", EmptyMessage).Method(100664669, ".ctor", Bodies.Nothing);
-        public static readonly NativeClass NotReadyMessage = Define(Hlapi, NetSystem, "NotReadyMessage", EmptyMessage).Method(100664670, ".ctor", Bodies.Nothing);
+        public static readonly NativeClass ReadyMessage = Define(NetworkingAssembly, NetSystem, "ReadyMessage", EmptyMessage).Method(100664669, ".ctor", Bodies.Nothing);
+        public static readonly NativeClass NotReadyMessage = Define(NetworkingAssembly, NetSystem, "NotReadyMessage", EmptyMessage).Method(100664670, ".ctor", Bodies.Nothing);
         public static readonly NativeClass PeerInfoMessage = Message("PeerInfoMessage", 100664680, 100664681, 100664683)
             .Field("connectionId", 4).Field("address", FieldKind.String).Field("port", 4).Field("isHost", 1).Field("isYou", 1)
             .Field("playerIds", FieldKind.Structs, 8)
