@@ -67,13 +67,13 @@ namespace UnityEngine.Networking
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr zero = IntPtr.Zero;
+				IntPtr exc = IntPtr.Zero;
 				// The runtime hands back the result as a boxed object, so the bool is read through
 				// its unboxed data pointer.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INetworkTransport.NativeMethodInfoPtr_get_IsStarted_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INetworkTransport.NativeMethodInfoPtr_get_IsStarted_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				// This check has to come before the unbox below; when the native call throws,
 				// there is no valid boxed result to read.
-				Il2CppException.RaiseExceptionIfNecessary(zero);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
@@ -94,11 +94,11 @@ namespace UnityEngine.Networking
 		public unsafe bool DoesEndPointUsePlatformProtocols(Il2CppSystem.Net.EndPoint endPoint)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr zero = IntPtr.Zero;
+			IntPtr exc = IntPtr.Zero;
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(endPoint);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INetworkTransport.NativeMethodInfoPtr_DoesEndPointUsePlatformProtocols_Public_Abstract_Virtual_New_Boolean_EndPoint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-			Il2CppException.RaiseExceptionIfNecessary(zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), INetworkTransport.NativeMethodInfoPtr_DoesEndPointUsePlatformProtocols_Public_Abstract_Virtual_New_Boolean_EndPoint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The returned bool is taken from the boxed result only after the exception check
 			// above has passed.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);

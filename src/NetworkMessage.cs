@@ -127,10 +127,10 @@ namespace UnityEngine.Networking
             }
             set
             {
-                System.IntPtr obj2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are written through the GC write barrier so the collector sees
                 // the new reference; a plain pointer store would skip it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj2, (System.IntPtr) (obj2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (System.IntPtr) (objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conn)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -143,8 +143,8 @@ namespace UnityEngine.Networking
             }
             set
             {
-                System.IntPtr obj2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj2, (System.IntPtr) (obj2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reader)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (System.IntPtr) (objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reader)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

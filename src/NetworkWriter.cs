@@ -249,12 +249,12 @@ namespace UnityEngine.Networking
 			}
 			set
 			{
-				IntPtr result = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				// Storing a reference into a native object must go through the runtime's write
 				// barrier so the collector sees the new reference; a plain memory write here could
 				// let the collector miss the buffer and free it while the writer still points at
 				// it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field((nint)result, (nint)((byte*)(void*)result + (nint)IL2CPP.il2cpp_field_get_offset(NetworkWriter.NativeFieldInfoPtr_m_Buffer)), (value != null) ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field((nint)intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NetworkWriter.NativeFieldInfoPtr_m_Buffer)), (value != null) ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero);
 			}
 		}
 

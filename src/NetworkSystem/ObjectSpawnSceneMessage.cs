@@ -133,9 +133,9 @@ namespace UnityEngine.Networking.NetworkSystem
             get
             {
                 // Reference field: the stored value is a native array pointer, not the bytes.
-                var __u4 = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_payload));
+                var arrayPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_payload));
                 // A zero pointer maps to null rather than to an empty array.
-                return (__u4 == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(__u4);
+                return (arrayPtr == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(arrayPtr);
             }
             set
             {
