@@ -179,24 +179,24 @@ namespace UnityEngine.Networking
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2946937, XrefRangeEnd = 2946954, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		public unsafe NetworkWriter()
-			: this((IntPtr)IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<NetworkWriter>.NativeClassPtr))
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NetworkWriter>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
 			// A native exception does not unwind into managed code; it comes back in intPtr, and
 			// the next line turns it into a managed throw.
-			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr__ctor_Public_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2946954, XrefRangeEnd = 2946968, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		public unsafe NetworkWriter(Il2CppStructArray<byte> buffer)
-			: this((IntPtr)IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<NetworkWriter>.NativeClassPtr))
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NetworkWriter>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*(IntPtr*)intPtr2 = (buffer != null) ? ((Il2CppObjectBase)buffer).Pointer : IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr__ctor_Public_Void_ArrayOf_Byte_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+			*intPtr2 = (buffer != null) ? buffer.Pointer : IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr__ctor_Public_Void_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -211,14 +211,14 @@ namespace UnityEngine.Networking
 			{
 				// This first call only checks that the wrapper still points at a native object; it
 				// throws before any native call is made if the pointer is zero.
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_get_Position_Public_get_Int16_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_get_Position_Public_get_Int16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native getter returns the short boxed as an object, so the value is read by
 				// unboxing the returned pointer; this runs only after the exception check, because
 				// a failed call leaves no boxed result to read.
-				return *(short*)(nint)IL2CPP.il2cpp_object_unbox((IntPtr)intPtr2);
+				return *(short*)IL2CPP.il2cpp_object_unbox(intPtr2);
 			}
 		}
 
@@ -240,21 +240,21 @@ namespace UnityEngine.Networking
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The field is read straight from the native object's memory at the offset the
 				// runtime reports for m_Buffer, with no call into managed code; a zero pointer
 				// there becomes null rather than a wrapper around nothing.
-				IntPtr intPtr2 = *(IntPtr*)(void*)((IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NetworkWriter.NativeFieldInfoPtr_m_Buffer)));
+				IntPtr intPtr2 = *(IntPtr*)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NetworkWriter.NativeFieldInfoPtr_m_Buffer));
 				return (intPtr2 == IntPtr.Zero) ? null : new NetBuffer(intPtr2);
 			}
 			set
 			{
-				IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Storing a reference into a native object must go through the runtime's write
 				// barrier so the collector sees the new reference; a plain memory write here could
 				// let the collector miss the buffer and free it while the writer still points at
 				// it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field((nint)intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NetworkWriter.NativeFieldInfoPtr_m_Buffer)), (value != null) ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NetworkWriter.NativeFieldInfoPtr_m_Buffer)), (value != null) ? value.Pointer : IntPtr.Zero);
 			}
 		}
 
@@ -273,7 +273,7 @@ namespace UnityEngine.Networking
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NetworkWriter.NativeFieldInfoPtr_s_Encoding, (void*)((value != null) ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero));
+				IL2CPP.il2cpp_field_static_set_value(NetworkWriter.NativeFieldInfoPtr_s_Encoding, (void*)((value != null) ? value.Pointer : IntPtr.Zero));
 			}
 		}
 
@@ -292,7 +292,7 @@ namespace UnityEngine.Networking
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(NetworkWriter.NativeFieldInfoPtr_s_StringWriteBuffer, (void*)((value != null) ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero));
+				IL2CPP.il2cpp_field_static_set_value(NetworkWriter.NativeFieldInfoPtr_s_StringWriteBuffer, (void*)((value != null) ? value.Pointer : IntPtr.Zero));
 			}
 		}
 
@@ -300,9 +300,9 @@ namespace UnityEngine.Networking
 		[CallerCount(0)]
 		public unsafe Il2CppStructArray<byte> ToArray()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_ToArray_Public_ArrayOf_Byte_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_ToArray_Public_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			return (intPtr3 == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(intPtr3);
@@ -312,9 +312,9 @@ namespace UnityEngine.Networking
 		[CallerCount(0)]
 		public unsafe Il2CppStructArray<byte> AsArray()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_AsArray_Public_ArrayOf_Byte_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_AsArray_Public_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			return (intPtr3 == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(intPtr3);
@@ -324,9 +324,9 @@ namespace UnityEngine.Networking
 		[CallerCount(0)]
 		public unsafe Il2CppSystem.ArraySegment<byte> AsArraySegment()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_AsArraySegment_Internal_ArraySegment_1_Byte_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_AsArraySegment_Internal_ArraySegment_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// ArraySegment is a value type, so the pointer returned here is wrapped as it stands
 			// with no null check, unlike the array-returning methods, which map a zero pointer to
@@ -338,11 +338,11 @@ namespace UnityEngine.Networking
 		[CallerCount(0)]
 		public unsafe void Write(string value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*(IntPtr*)intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_Write_Public_Void_String_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+			*intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_Write_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -350,11 +350,11 @@ namespace UnityEngine.Networking
 		[CallerCount(0)]
 		public unsafe void WriteBytesFull(Il2CppStructArray<byte> buffer)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*(IntPtr*)intPtr2 = (buffer != null) ? ((Il2CppObjectBase)buffer).Pointer : IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_WriteBytesFull_Public_Void_ArrayOf_Byte_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+			*intPtr2 = (buffer != null) ? buffer.Pointer : IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_WriteBytesFull_Public_Void_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -362,22 +362,22 @@ namespace UnityEngine.Networking
 		[CallerCount(0)]
 		public unsafe void Write(NetworkIdentity value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*(IntPtr*)intPtr2 = ((value != null) ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero);
-			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_Write_Public_Void_NetworkIdentity_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+			*intPtr2 = ((value != null) ? value.Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_Write_Public_Void_NetworkIdentity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[CallerCount(0)]
 		public unsafe void Write(Transform value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*(IntPtr*)intPtr2 = ((value != null) ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero);
-			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_Write_Public_Void_Transform_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+			*intPtr2 = ((value != null) ? value.Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_Write_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -385,11 +385,11 @@ namespace UnityEngine.Networking
 		[CallerCount(0)]
 		public unsafe void Write(GameObject value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*(IntPtr*)intPtr2 = ((value != null) ? ((Il2CppObjectBase)value).Pointer : IntPtr.Zero);
-			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_Write_Public_Void_GameObject_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+			*intPtr2 = ((value != null) ? value.Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_Write_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -397,20 +397,20 @@ namespace UnityEngine.Networking
 		[CallerCount(0)]
 		public unsafe void Write(MessageBase msg)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*(IntPtr*)intPtr2 = ((msg != null) ? ((Il2CppObjectBase)msg).Pointer : IntPtr.Zero);
-			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_Write_Public_Void_MessageBase_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr2, ref intPtr);
+			*intPtr2 = ((msg != null) ? msg.Pointer : IntPtr.Zero);
+			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_Write_Public_Void_MessageBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[CallerCount(0)]
 		public unsafe void SeekZero()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_SeekZero_Public_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_SeekZero_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -418,9 +418,9 @@ namespace UnityEngine.Networking
 		[CallerCount(0)]
 		public unsafe void FinishMessage()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_FinishMessage_Public_Void_0, (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_FinishMessage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
