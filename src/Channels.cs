@@ -61,7 +61,7 @@ namespace UnityEngine.Networking
                 int num;
                 // Read from native static storage on every call; the value is never cached here,
                 // so a change on the native side shows up at once.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultReliable, (int*) &num);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultReliable, &num);
                 return num;
             }
         }
@@ -71,7 +71,7 @@ namespace UnityEngine.Networking
             get
             {
                 int num;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultUnreliable, (int*) &num);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultUnreliable, &num);
                 return num;
             }
         }

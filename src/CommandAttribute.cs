@@ -54,9 +54,9 @@ namespace UnityEngine.Networking
 		public unsafe int channel
 		{
 			// Reads the int at the object's native address plus the field's runtime offset.
-			get => *(int*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+			get => *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 			                (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channel));
-			set => *(int*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+			set => *(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 			                (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channel)) = value;
 		}
 

@@ -63,7 +63,7 @@ namespace UnityEngine.Networking {
                 UnityEngine.Networking.NetworkInstanceId val;
                 // The native call writes the raw field bytes into val; this only works because the
                 // struct is exactly one uint at offset 0.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Invalid, (void*) &val);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Invalid, &val);
                 return val;
             }
         }
@@ -75,7 +75,7 @@ namespace UnityEngine.Networking {
         public unsafe static UnityEngine.Networking.NetworkInstanceId Zero {
             get {
                 UnityEngine.Networking.NetworkInstanceId val;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Zero, (void*) &val);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Zero, &val);
                 return val;
             }
         }

@@ -114,8 +114,8 @@ namespace UnityEngine.Networking
             get
             {
                 // The field offset is looked up on every access and never cached.
-                IntPtr intPtr = new IntPtr((void*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_manager))));
-                IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_manager);
+                IntPtr intPtr2 = *(IntPtr*)intPtr;
                 // A zero pointer maps to null. Otherwise a new wrapper is built on every read, so
                 // two reads of the same field are never the same managed object.
                 return (intPtr2 == IntPtr.Zero) ? null : new NetworkManager(intPtr2);
@@ -126,7 +126,7 @@ namespace UnityEngine.Networking
                 // Reference stores go through the GC write barrier so the native collector sees
                 // the new reference. Il2CppObjectBaseToPtr, unlike the NotNull variant, accepts
                 // null, which clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_manager)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_manager)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -134,16 +134,16 @@ namespace UnityEngine.Networking
         {
             get
             {
-                IntPtr intPtr = new IntPtr((void*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showGUI))));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showGUI);
                 // Reads the native bool in place; the pointer type must match the native field's
                 // type and size.
-                return *(bool*)((void*)intPtr);
+                return *(bool*)intPtr;
             }
             // Value fields are written in place without a write barrier, since they hold no
             // references.
             set
             {
-                *(bool*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showGUI))) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_showGUI)) = value;
             }
         }
 
@@ -151,12 +151,12 @@ namespace UnityEngine.Networking
         {
             get
             {
-                IntPtr intPtr = new IntPtr((void*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetX))));
-                return *(int*)((void*)intPtr);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetX);
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetX))) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetX)) = value;
             }
         }
 
@@ -164,12 +164,12 @@ namespace UnityEngine.Networking
         {
             get
             {
-                IntPtr intPtr = new IntPtr((void*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetY))));
-                return *(int*)((void*)intPtr);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetY);
+                return *(int*)intPtr;
             }
             set
             {
-                *(int*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetY))) = value;
+                *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_offsetY)) = value;
             }
         }
 
@@ -177,12 +177,12 @@ namespace UnityEngine.Networking
         {
             get
             {
-                IntPtr intPtr = new IntPtr((void*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ShowServer))));
-                return *(bool*)((void*)intPtr);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ShowServer);
+                return *(bool*)intPtr;
             }
             set
             {
-                *(bool*)((byte*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ShowServer))) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_ShowServer)) = value;
             }
         }
     }

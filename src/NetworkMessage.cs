@@ -97,7 +97,7 @@ namespace UnityEngine.Networking
                 int num;
                 // Copies the static value straight out of native storage; each call reads it again
                 // and nothing is cached on the managed side.
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxMessageSize, (int*) &num);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxMessageSize, &num);
                 return num;
             }
         }
@@ -112,7 +112,7 @@ namespace UnityEngine.Networking
             }
             set
             {
-                *((short*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_msgType))) = *((short*) &value);
+                *((short*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_msgType))) = value;
             }
         }
 
@@ -130,7 +130,7 @@ namespace UnityEngine.Networking
                 System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // Reference fields are written through the GC write barrier so the collector sees
                 // the new reference; a plain pointer store would skip it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (System.IntPtr) (objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_conn), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -144,7 +144,7 @@ namespace UnityEngine.Networking
             set
             {
                 System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (System.IntPtr) (objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reader)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_reader), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -54,7 +54,7 @@ namespace UnityEngine.Networking
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns a boxed ushort, so the value is read from the unboxed
 				// data, not from the returned pointer itself.
-				return *(ushort*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+				return *(ushort*)IL2CPP.il2cpp_object_unbox(ptr2);
 			}
 		}
 

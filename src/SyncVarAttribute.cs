@@ -48,7 +48,7 @@ namespace UnityEngine.Networking
 		public unsafe string hook
 		{
 			// Each read converts the native string stored in the field into a managed string.
-			get => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+			get => IL2CPP.Il2CppStringToManaged(*(IntPtr*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
 			                                                (int) IL2CPP.il2cpp_field_get_offset(
 				                                                NativeFieldInfoPtr_hook)));
 			// The field holds a reference, so the store goes through the GC write barrier rather
@@ -60,7 +60,7 @@ namespace UnityEngine.Networking
 				// argument adds the field offset to it.
 				IL2CPP.il2cpp_gc_wbarrier_set_field(
 					intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-					(IntPtr) ((byte*) (void*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hook)),
+					(IntPtr) ((byte*) intPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hook)),
 					IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}

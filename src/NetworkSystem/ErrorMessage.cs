@@ -65,11 +65,11 @@ namespace UnityEngine.Networking.NetworkSystem
 		{
 			get
 			{
-				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ErrorMessage.NativeFieldInfoPtr_errorCode));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ErrorMessage.NativeFieldInfoPtr_errorCode));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ErrorMessage.NativeFieldInfoPtr_errorCode)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ErrorMessage.NativeFieldInfoPtr_errorCode)) = value;
 			}
 		}
 

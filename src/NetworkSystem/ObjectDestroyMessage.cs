@@ -80,11 +80,11 @@ namespace UnityEngine.Networking.NetworkSystem
             {
                 // Copies the struct straight out of native memory at the field offset, so its
                 // layout must match the native one.
-                return *(NetworkInstanceId*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_netId));
+                return *(NetworkInstanceId*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_netId));
             }
             set
             {
-                *(NetworkInstanceId*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_netId)) = value;
+                *(NetworkInstanceId*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_netId)) = value;
             }
         }
         private static readonly IntPtr NativeFieldInfoPtr_netId;

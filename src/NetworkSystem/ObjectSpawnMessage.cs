@@ -84,12 +84,12 @@ namespace UnityEngine.Networking.NetworkSystem
 			{
 				// The field sits at its runtime offset from the object start. The managed struct
 				// layout must match the native one byte for byte, because it is copied raw.
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_netId));
-				return *(UnityEngine.Networking.NetworkInstanceId*)(void*)ptr;
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_netId));
+				return *(UnityEngine.Networking.NetworkInstanceId*)ptr;
 			}
 			set
 			{
-				*(UnityEngine.Networking.NetworkInstanceId*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_netId)) = value;
+				*(UnityEngine.Networking.NetworkInstanceId*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_netId)) = value;
 			}
 		}
 
@@ -97,12 +97,12 @@ namespace UnityEngine.Networking.NetworkSystem
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_assetId));
-				return *(UnityEngine.Networking.NetworkHash128*)(void*)ptr;
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_assetId));
+				return *(UnityEngine.Networking.NetworkHash128*)ptr;
 			}
 			set
 			{
-				*(UnityEngine.Networking.NetworkHash128*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_assetId)) = value;
+				*(UnityEngine.Networking.NetworkHash128*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_assetId)) = value;
 			}
 		}
 
@@ -110,14 +110,14 @@ namespace UnityEngine.Networking.NetworkSystem
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_position));
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_position));
 				// Dereferencing copies the struct. Changing the returned Vector3 leaves the
 				// message untouched; assign it back to store it.
-				return *(UnityEngine.Vector3*)(void*)ptr;
+				return *(UnityEngine.Vector3*)ptr;
 			}
 			set
 			{
-				*(UnityEngine.Vector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_position)) = value;
+				*(UnityEngine.Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_position)) = value;
 			}
 		}
 
@@ -125,8 +125,8 @@ namespace UnityEngine.Networking.NetworkSystem
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_payload));
-				IntPtr intPtr = *(IntPtr*)(void*)ptr;
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_payload));
+				IntPtr intPtr = *(IntPtr*)ptr;
 				Il2CppStructArray<byte> result;
 				// A zero field slot means no payload array, so the getter returns null instead of
 				// wrapping a zero pointer.
@@ -148,7 +148,7 @@ namespace UnityEngine.Networking.NetworkSystem
 				// Reference fields must be stored through the runtime's write barrier so the
 				// native garbage collector sees the new array. A raw pointer store here could let
 				// it be collected while still referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_payload)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_payload)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -156,12 +156,12 @@ namespace UnityEngine.Networking.NetworkSystem
 		{
 			get
 			{
-				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_rotation));
-				return *(UnityEngine.Quaternion*)(void*)ptr;
+				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_rotation));
+				return *(UnityEngine.Quaternion*)ptr;
 			}
 			set
 			{
-				*(UnityEngine.Quaternion*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_rotation)) = value;
+				*(UnityEngine.Quaternion*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ObjectSpawnMessage.NativeFieldInfoPtr_rotation)) = value;
 			}
 		}
 

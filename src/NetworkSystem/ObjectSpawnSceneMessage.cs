@@ -96,11 +96,11 @@ namespace UnityEngine.Networking.NetworkSystem
             {
                 // Field access is raw memory at the native object's address plus the field offset;
                 // the struct layout must match the native one byte for byte.
-                return *(NetworkInstanceId*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_netId));
+                return *(NetworkInstanceId*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_netId));
             }
             set
             {
-                *(NetworkInstanceId*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_netId)) = value;
+                *(NetworkInstanceId*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_netId)) = value;
             }
         }
         
@@ -108,11 +108,11 @@ namespace UnityEngine.Networking.NetworkSystem
         {
             get
             {
-                return *(NetworkSceneId*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneId));
+                return *(NetworkSceneId*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneId));
             }
             set
             {
-                *(NetworkSceneId*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneId)) = value;
+                *(NetworkSceneId*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sceneId)) = value;
             }
         }
         
@@ -120,11 +120,11 @@ namespace UnityEngine.Networking.NetworkSystem
         {
             get
             {
-                return *(Vector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position));
+                return *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position));
             }
             set
             {
-                *(Vector3*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position)) = value;
+                *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_position)) = value;
             }
         }
         
@@ -133,7 +133,7 @@ namespace UnityEngine.Networking.NetworkSystem
             get
             {
                 // Reference field: the stored value is a native array pointer, not the bytes.
-                var arrayPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_payload));
+                var arrayPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_payload));
                 // A zero pointer maps to null rather than to an empty array.
                 return (arrayPtr == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(arrayPtr);
             }
@@ -143,7 +143,7 @@ namespace UnityEngine.Networking.NetworkSystem
                 // Stores through the garbage collector's write barrier so the native collector
                 // tracks the new array; a plain pointer write could let it be freed. Assigning
                 // null clears the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)(void*)__this + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_payload)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr)((byte*)__this + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_payload)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         private static readonly IntPtr NativeFieldInfoPtr_netId;

@@ -112,11 +112,11 @@ namespace UnityEngine.Networking.NetworkSystem
 		{
 			get
 			{
-				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_connectionId));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_connectionId));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_connectionId)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_connectionId)) = value;
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace UnityEngine.Networking.NetworkSystem
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_address)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_address)));
 			}
 			set
 			{
@@ -132,7 +132,7 @@ namespace UnityEngine.Networking.NetworkSystem
 				// A reference stored into a native object must go through the write barrier so the
 				// garbage collector sees it. A raw pointer write could leave the new string unseen
 				// by the collector.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_address)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_address)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -140,11 +140,11 @@ namespace UnityEngine.Networking.NetworkSystem
 		{
 			get
 			{
-				return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_port));
+				return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_port));
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_port)) = value;
+				*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_port)) = value;
 			}
 		}
 
@@ -152,11 +152,11 @@ namespace UnityEngine.Networking.NetworkSystem
 		{
 			get
 			{
-				return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_isHost));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_isHost));
 			}
 			set
 			{
-				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_isHost)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_isHost)) = value;
 			}
 		}
 
@@ -164,11 +164,11 @@ namespace UnityEngine.Networking.NetworkSystem
 		{
 			get
 			{
-				return *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_isYou));
+				return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_isYou));
 			}
 			set
 			{
-				*(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_isYou)) = value;
+				*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_isYou)) = value;
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace UnityEngine.Networking.NetworkSystem
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_playerIds));
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_playerIds));
 				Il2CppStructArray<PeerInfoPlayer> result;
 				// A native null array becomes a managed null instead of a wrapper around a zero
 				// pointer.
@@ -195,7 +195,7 @@ namespace UnityEngine.Networking.NetworkSystem
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Goes through the write barrier for the same reason as address, so the collector
 				// sees the stored array.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_playerIds)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_playerIds)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
