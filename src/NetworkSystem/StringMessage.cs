@@ -106,10 +106,10 @@ namespace UnityEngine.Networking.NetworkSystem
             }
             set
             {
-                System.IntPtr obj2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The new string is made native first and then stored through the GC write barrier
                 // so the collector keeps it alive.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj2, obj2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
     }
