@@ -29,7 +29,6 @@ namespace UnityEngine.Networking
                 // here as a managed exception; skipping this check would let a failed call return
                 // a garbage pointer.
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
                 UnityEngine.Networking.LocalClient result;
                 // A zero pointer means the native field holds null; wrapping it would produce a
                 // wrapper around no object, so null is returned instead.
@@ -41,7 +40,7 @@ namespace UnityEngine.Networking
                 {
                     // Each read builds a fresh wrapper, so two reads give different managed
                     // objects for the same native client; compare by pointer, not by reference.
-                    result = new UnityEngine.Networking.LocalClient(intPtr2);
+                    result = new UnityEngine.Networking.LocalClient(intPtr);
                 }
                 return result;
             }

@@ -49,13 +49,12 @@ namespace UnityEngine.Networking
 			intPtr2[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetworkMessageDelegate.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_NetworkMessage_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr4 = intPtr3;
 			Il2CppSystem.IAsyncResult result;
 			// A zero pointer from the native call maps to null rather than a wrapper around
 			// nothing.
 			if (intPtr3 != IntPtr.Zero)
 			{
-				result = new Il2CppSystem.IAsyncResult(intPtr4);
+				result = new Il2CppSystem.IAsyncResult(intPtr3);
 			}
 			else
 			{

@@ -268,8 +268,7 @@ namespace UnityEngine.Networking
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NetworkWriter.NativeFieldInfoPtr_s_Encoding, &intPtr);
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 == IntPtr.Zero) ? null : new Encoding(intPtr2);
+				return (intPtr == IntPtr.Zero) ? null : new Encoding(intPtr);
 			}
 			set
 			{
@@ -287,8 +286,7 @@ namespace UnityEngine.Networking
 			{
 				IntPtr intPtr = default(IntPtr);
 				IL2CPP.il2cpp_field_static_get_value(NetworkWriter.NativeFieldInfoPtr_s_StringWriteBuffer, &intPtr);
-				IntPtr intPtr2 = intPtr;
-				return (intPtr2 == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(intPtr2);
+				return (intPtr == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(intPtr);
 			}
 			set
 			{
@@ -304,8 +302,7 @@ namespace UnityEngine.Networking
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_ToArray_Public_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			return (intPtr3 == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(intPtr2);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2947089, XrefRangeEnd = 2947093, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -316,8 +313,7 @@ namespace UnityEngine.Networking
 			IntPtr intPtr = default(IntPtr);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NetworkWriter.NativeMethodInfoPtr_AsArray_Public_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			return (intPtr3 == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : new Il2CppStructArray<byte>(intPtr2);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2947093, XrefRangeEnd = 2947096, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -32,12 +32,11 @@ namespace UnityEngine.Networking
 			// passed by reference.
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SpawnDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_GameObject_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr4 = intPtr3;
 			GameObject result2;
 			// A zero pointer means the handler produced no object, and the caller gets null.
 			if (intPtr3 != IntPtr.Zero)
 			{
-				result2 = new GameObject(intPtr4);
+				result2 = new GameObject(intPtr3);
 			}
 			else
 			{

@@ -48,12 +48,11 @@ namespace UnityEngine.Networking
 			// handle.
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(UnSpawnDelegate.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_GameObject_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr4 = intPtr3;
 			Il2CppSystem.IAsyncResult result;
 			// A zero handle is returned as null.
 			if (intPtr3 != IntPtr.Zero)
 			{
-				result = new Il2CppSystem.IAsyncResult(intPtr4);
+				result = new Il2CppSystem.IAsyncResult(intPtr3);
 			}
 			else
 			{
