@@ -25,7 +25,7 @@ namespace UnityEngine.Networking
             System.IntPtr* parameters = (System.IntPtr*) 0;
             // Runs the native parameterless constructor on the freshly allocated object; a native
             // exception is raised again as a managed one.
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

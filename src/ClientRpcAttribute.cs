@@ -45,7 +45,7 @@ namespace UnityEngine.Networking
             IntPtr* param_1 = null;
             // The parameterless native constructor is run on the object allocated in the chained
             // call, with a null argument array because it takes no arguments.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
             // A native exception comes back through exc instead of unwinding, so it has to be
             // rethrown here or it would be lost.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -53,7 +53,7 @@ namespace UnityEngine.Networking
             IntPtr exc = default(IntPtr);
             // The native constructor takes no parameters, so a null argument array is passed.
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -97,7 +97,7 @@ namespace UnityEngine.Networking
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -108,7 +108,7 @@ namespace UnityEngine.Networking
             IntPtr exc = default(IntPtr);
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr(config);
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_GlobalConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_GlobalConfig_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -118,7 +118,7 @@ namespace UnityEngine.Networking
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_Shutdown_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_Shutdown_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -128,7 +128,7 @@ namespace UnityEngine.Networking
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_StopBroadcastDiscovery_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_StopBroadcastDiscovery_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -33,7 +33,7 @@ namespace UnityEngine.Networking
             IntPtr* arguments = null;
             // No parameters are passed, so the argument array stays null; a native exception is
             // stored in exception instead of unwinding through this frame.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             // Rethrows a captured native exception as a managed one; without this, native failures
             // would be silently ignored.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -46,7 +46,7 @@ namespace UnityEngine.Networking
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             IntPtr* arguments = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -56,7 +56,7 @@ namespace UnityEngine.Networking
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
             IntPtr* arguments = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr_OnGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr_OnGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -70,7 +70,7 @@ namespace UnityEngine.Networking
         {
             IntPtr exception = default(IntPtr);
             IntPtr* arguments = null;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -48,7 +48,7 @@ namespace UnityEngine.Networking
         {
             System.IntPtr exc = default(System.IntPtr);
             System.IntPtr* parameters = (System.IntPtr*) 0;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

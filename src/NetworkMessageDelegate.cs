@@ -32,7 +32,7 @@ namespace UnityEngine.Networking
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(netMsg);
 			// Arguments go as an array of object pointers in parameter order; a null netMsg is
 			// passed as a zero pointer and left for the native handler to deal with.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetworkMessageDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_NetworkMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NetworkMessageDelegate.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_NetworkMessage_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			// Rethrows a native exception as a managed one, so callers see handler failures as
 			// ordinary exceptions.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -70,7 +70,7 @@ namespace UnityEngine.Networking
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NetworkMessageDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NetworkMessageDelegate.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		

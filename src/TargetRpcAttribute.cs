@@ -44,7 +44,7 @@ namespace UnityEngine.Networking
             IntPtr* param_1 = null;
             // Runs the parameterless native constructor on the freshly allocated object, with a
             // null argument array.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
             // A native exception is reported through exc and is only rethrown here, so this call
             // must follow the invoke.
             Il2CppException.RaiseExceptionIfNecessary(exc);

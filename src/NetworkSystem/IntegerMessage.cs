@@ -25,7 +25,7 @@ namespace UnityEngine.Networking.NetworkSystem
         {
             System.IntPtr exc = default(System.IntPtr);
             System.IntPtr* parameters = (System.IntPtr*) 0;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
             // A native exception thrown by the constructor is raised again as a managed exception
             // after the call returns.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -42,7 +42,7 @@ namespace UnityEngine.Networking.NetworkSystem
             *parameters = IL2CPP.Il2CppObjectBaseToPtr(reader);
             // The method is picked through the object's virtual table so a derived native type's
             // Deserialize is the one that runs.
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_NetworkReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_NetworkReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -55,7 +55,7 @@ namespace UnityEngine.Networking.NetworkSystem
             *parameters = IL2CPP.Il2CppObjectBaseToPtr(writer);
             // Serialize is dispatched the same way, keeping what is written in step with the
             // runtime type.
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_NetworkWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_NetworkWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -23,7 +23,7 @@ namespace UnityEngine.Networking.NetworkSystem
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(reader);
 			// The method is looked up on the runtime class of this object, so an override in a
 			// native subclass runs rather than this class's own body.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PeerInfoMessage.NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_NetworkReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PeerInfoMessage.NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_NetworkReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
 			// A native exception is only stored in exceptionPtr, and this line rethrows it as a
 			// managed exception. Without it, failures would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -37,7 +37,7 @@ namespace UnityEngine.Networking.NetworkSystem
 			IntPtr exceptionPtr = IntPtr.Zero;
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(writer);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PeerInfoMessage.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_NetworkWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PeerInfoMessage.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_NetworkWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 
@@ -62,7 +62,7 @@ namespace UnityEngine.Networking.NetworkSystem
 		public unsafe PeerInfoMessage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PeerInfoMessage>.NativeClassPtr))
 		{
 			IntPtr exceptionPtr = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PeerInfoMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(PeerInfoMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 

@@ -25,7 +25,7 @@ namespace UnityEngine.Networking.NetworkSystem
         {
             System.IntPtr exc = default(System.IntPtr);
             System.IntPtr* parameters = (System.IntPtr*) 0;
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -40,7 +40,7 @@ namespace UnityEngine.Networking.NetworkSystem
             // One slot holds the single argument pointer handed to the native constructor.
             System.IntPtr* parameters = stackalloc System.IntPtr[1];
             *parameters = IL2CPP.ManagedStringToIl2Cpp(v);
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -55,7 +55,7 @@ namespace UnityEngine.Networking.NetworkSystem
             *parameters = IL2CPP.Il2CppObjectBaseToPtr(reader);
             // The virtual slot is looked up on the live object so the most derived native
             // Deserialize runs, not only this class's own.
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_NetworkReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_NetworkReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -68,7 +68,7 @@ namespace UnityEngine.Networking.NetworkSystem
             *parameters = IL2CPP.Il2CppObjectBaseToPtr(writer);
             // Serialize uses the same virtual lookup, so what is written always matches the
             // runtime type of the native message.
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_NetworkWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Serialize_Public_Virtual_Void_NetworkWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
