@@ -22,10 +22,9 @@ namespace UnityEngine.Networking
         public unsafe Channels() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Channels>.NativeClassPtr))
         {
             System.IntPtr exc = default(System.IntPtr);
-            System.IntPtr* parameters = (System.IntPtr*) 0;
             // Runs the native parameterless constructor on the freshly allocated object; a native
             // exception is raised again as a managed one.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -38,10 +38,9 @@ namespace UnityEngine.Networking
         public unsafe ClientCallbackAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ClientCallbackAttribute>.NativeClassPtr))
         {
             IntPtr exc = default;
-            IntPtr* param_1 = null;
             // Invokes the parameterless native constructor on the new object, with a null argument
             // array.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // Rethrows a native exception reported through exc, which would otherwise be lost.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

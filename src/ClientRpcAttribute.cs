@@ -42,10 +42,9 @@ namespace UnityEngine.Networking
         public unsafe ClientRpcAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ClientRpcAttribute>.NativeClassPtr))
         {
             IntPtr exc = default;
-            IntPtr* param_1 = null;
             // The parameterless native constructor is run on the object allocated in the chained
             // call, with a null argument array because it takes no arguments.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // A native exception comes back through exc instead of unwinding, so it has to be
             // rethrown here or it would be lost.
             Il2CppException.RaiseExceptionIfNecessary(exc);

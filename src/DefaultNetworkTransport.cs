@@ -52,8 +52,7 @@ namespace UnityEngine.Networking
             // native failure.
             IntPtr exc = default(IntPtr);
             // The native constructor takes no parameters, so a null argument array is passed.
-            IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -65,8 +64,7 @@ namespace UnityEngine.Networking
                 // work is done. The call below repeats the same check.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr* args = null;
-                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_get_IsStarted_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_get_IsStarted_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The runtime returns the bool boxed as a native object. Unboxing yields a pointer
                 // to the value, which is read directly.
@@ -96,8 +94,7 @@ namespace UnityEngine.Networking
         public unsafe void Init() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -117,8 +114,7 @@ namespace UnityEngine.Networking
         public unsafe void Shutdown() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_Shutdown_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_Shutdown_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -127,8 +123,7 @@ namespace UnityEngine.Networking
         public unsafe void StopBroadcastDiscovery() {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_StopBroadcastDiscovery_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(DefaultNetworkTransport.NativeMethodInfoPtr_StopBroadcastDiscovery_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -21,10 +21,9 @@ namespace UnityEngine.Networking
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = new IntPtr(0);
-                IntPtr* stackPtr = default(IntPtr*);
                 // No arguments are passed, so a null argument array is enough for this getter
                 // invocation.
-                IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_localClient_Public_get_LocalClient_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtr, ref exc);
+                IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_localClient_Public_get_LocalClient_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 // Any exception thrown on the native side comes back through exc and is rethrown
                 // here as a managed exception; skipping this check would let a failed call return
                 // a garbage pointer.

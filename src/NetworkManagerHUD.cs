@@ -30,10 +30,9 @@ namespace UnityEngine.Networking
             // pointer is unused.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* arguments = null;
             // No parameters are passed, so the argument array stays null; a native exception is
             // stored in exception instead of unwinding through this frame.
-            IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             // Rethrows a captured native exception as a managed one; without this, native failures
             // would be silently ignored.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -45,8 +44,7 @@ namespace UnityEngine.Networking
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* arguments = null;
-            IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -55,8 +53,7 @@ namespace UnityEngine.Networking
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default(IntPtr);
-            IntPtr* arguments = null;
-            IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr_OnGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr_OnGUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -69,8 +66,7 @@ namespace UnityEngine.Networking
         public unsafe NetworkManagerHUD() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NetworkManagerHUD>.NativeClassPtr))
         {
             IntPtr exception = default(IntPtr);
-            IntPtr* arguments = null;
-            IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NetworkManagerHUD.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -33,10 +33,9 @@ namespace UnityEngine.Networking
             // before the generic method is resolved.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default(System.IntPtr);
-            System.IntPtr* parameters = (System.IntPtr*) 0;
             // The generic method is closed over TMsg once per type argument and cached in the
             // nested store, so later calls for the same TMsg skip the reflection lookup.
-            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ReadMessage_Public_TMsg_0<TMsg>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
+            System.IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ReadMessage_Public_TMsg_0<TMsg>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned pointer is turned back into a managed TMsg wrapper; a native exception
             // has already been raised as a managed one on the line before.
@@ -47,8 +46,7 @@ namespace UnityEngine.Networking
         public unsafe NetworkMessage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NetworkMessage>.NativeClassPtr))
         {
             System.IntPtr exc = default(System.IntPtr);
-            System.IntPtr* parameters = (System.IntPtr*) 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -60,8 +60,7 @@ namespace UnityEngine.Networking
             System.IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exception = System.IntPtr.Zero;
             // None of these methods take parameters, so a null argument array is passed.
-            void** arguments = null;
-            IL2CPP.il2cpp_runtime_invoke(methodInfo, instance, arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(methodInfo, instance, null, ref exception);
             // A native exception is reported through the out pointer and rethrown here as a
             // managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);

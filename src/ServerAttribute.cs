@@ -37,10 +37,9 @@ namespace UnityEngine.Networking
         public unsafe ServerAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ServerAttribute>.NativeClassPtr))
         {
             IntPtr exc = default;
-            IntPtr* param_1 = null;
             // Runs the parameterless native constructor on the allocated object, with a null
             // argument array.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // Native exceptions come back through exc and surface only here.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

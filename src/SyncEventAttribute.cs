@@ -41,10 +41,9 @@ namespace UnityEngine.Networking
         public unsafe SyncEventAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SyncEventAttribute>.NativeClassPtr))
         {
             IntPtr exc = default;
-            IntPtr* param_1 = null;
             // Invokes the parameterless native constructor on the newly allocated object, with a
             // null argument array.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // Rethrows any native exception captured in exc; without it a failed constructor would
             // pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);

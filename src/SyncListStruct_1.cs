@@ -49,8 +49,7 @@ namespace UnityEngine.Networking
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
-				void** ptr = null;
-				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SyncListStruct<T>.NativeMethodInfoPtr_get_Count_Public_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+				IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(SyncListStruct<T>.NativeMethodInfoPtr_get_Count_Public_get_UInt16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns a boxed ushort, so the value is read from the unboxed
 				// data, not from the returned pointer itself.
@@ -75,8 +74,7 @@ namespace UnityEngine.Networking
 		public unsafe SyncListStruct() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SyncListStruct<T>>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(SyncListStruct<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(SyncListStruct<T>.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

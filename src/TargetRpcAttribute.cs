@@ -41,10 +41,9 @@ namespace UnityEngine.Networking
         public unsafe TargetRpcAttribute() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TargetRpcAttribute>.NativeClassPtr))
         {
             IntPtr exc = default;
-            IntPtr* param_1 = null;
             // Runs the parameterless native constructor on the freshly allocated object, with a
             // null argument array.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_1, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // A native exception is reported through exc and is only rethrown here, so this call
             // must follow the invoke.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -57,8 +57,7 @@ namespace UnityEngine.Networking.NetworkSystem
 		public unsafe ClientAuthorityMessage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ClientAuthorityMessage>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
-			void** arguments = null;
-			IL2CPP.il2cpp_runtime_invoke(ClientAuthorityMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(ClientAuthorityMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -42,8 +42,7 @@ namespace UnityEngine.Networking.NetworkSystem
         public unsafe ObjectDestroyMessage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectDestroyMessage>.NativeClassPtr))
         {
             IntPtr __exception_local = IntPtr.Zero;
-            void** __args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exception_local);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
         

@@ -40,8 +40,7 @@ namespace UnityEngine.Networking.NetworkSystem
         public unsafe ObjectSpawnMessage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectSpawnMessage>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(ObjectSpawnMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(ptr), ref exc);
+			IL2CPP.il2cpp_runtime_invoke(ObjectSpawnMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

@@ -58,8 +58,7 @@ namespace UnityEngine.Networking.NetworkSystem
 		public unsafe OverrideTransformMessage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OverrideTransformMessage>.NativeClassPtr))
 		{
 			IntPtr exception = default(IntPtr);
-			void** arguments = null;
-			IL2CPP.il2cpp_runtime_invoke(OverrideTransformMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(OverrideTransformMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -24,8 +24,7 @@ namespace UnityEngine.Networking.NetworkSystem
         public unsafe StringMessage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StringMessage>.NativeClassPtr))
         {
             System.IntPtr exc = default(System.IntPtr);
-            System.IntPtr* parameters = (System.IntPtr*) 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
