@@ -20,7 +20,7 @@ namespace UnityEngine.Networking
             get
             {
                 UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exc = new IntPtr(0);
+                IntPtr exc = IntPtr.Zero;
                 // No arguments are passed, so a null argument array is enough for this getter
                 // invocation.
                 IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_localClient_Public_get_LocalClient_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
@@ -52,7 +52,7 @@ namespace UnityEngine.Networking
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe ULocalConnectionToClient(UnityEngine.Networking.LocalClient localClient) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<ULocalConnectionToClient>.NativeClassPtr))
         {
-            IntPtr exc = new IntPtr(0);
+            IntPtr exc = IntPtr.Zero;
             // One argument slot on the stack, holding the native pointer of localClient.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(localClient);
@@ -161,7 +161,7 @@ namespace UnityEngine.Networking
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public unsafe ULocalConnectionToServer(UnityEngine.Networking.NetworkServer localServer) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<ULocalConnectionToServer>.NativeClassPtr))
         {
-            IntPtr exc = new IntPtr(0);
+            IntPtr exc = IntPtr.Zero;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(localServer);
             UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NetworkServer_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
