@@ -56,14 +56,14 @@ namespace UnityEngine.Networking
         public unsafe Int32 channel { get {
             // The field address is the object pointer plus the field offset the runtime reports,
             // and the Int32 is read straight from that memory.
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channel);
-            return *(Int32*)val;
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channel);
+            return *(Int32*)fieldPtr;
         }
             set {
             // Writes go directly into native memory, so no managed copy of the channel exists to
             // keep in sync.
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channel);
-            *(Int32*)val = value;
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channel);
+            *(Int32*)fieldPtr = value;
         } }
     }
 }

@@ -55,13 +55,13 @@ namespace UnityEngine.Networking
         public unsafe Int32 channel { get {
             // Reads the Int32 at object pointer plus the runtime-reported offset of the channel
             // field.
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channel);
-            return *(Int32*)val;
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channel);
+            return *(Int32*)fieldPtr;
         }
             set {
             // Writes directly into native memory at the same computed address.
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channel);
-            *(Int32*)val = value;
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channel);
+            *(Int32*)fieldPtr = value;
         } }
     }
 }

@@ -55,13 +55,13 @@ namespace UnityEngine.Networking
         public unsafe Int32 channel { get {
             // Field address is object pointer plus runtime-reported offset; the Int32 is read
             // directly from native memory.
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channel);
-            return *(Int32*)val;
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channel);
+            return *(Int32*)fieldPtr;
         }
             set {
             // The value is stored straight into the native object's field, with no managed copy.
-            IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channel);
-            *(Int32*)val = value;
+            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_channel);
+            *(Int32*)fieldPtr = value;
         } }
     }
 }

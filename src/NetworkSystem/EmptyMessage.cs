@@ -22,26 +22,26 @@ namespace UnityEngine.Networking.NetworkSystem
 		[CallerCount(0)]
 		public unsafe void Deserialize(NetworkReader reader)
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IntPtr arg = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			// The method is resolved on this object's native class, so a native override in a
 			// subclass runs instead of only the base body. The reader is passed as a pointer to a
 			// local that holds its native address.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EmptyMessage.NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_NetworkReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&valuePtr), ref arg);
-			// This must come after the invoke, because a native exception only lands in arg and is
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EmptyMessage.NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_NetworkReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&valuePtr), ref exc);
+			// This must come after the invoke, because a native exception only lands in exc and is
 			// rethrown here as a managed one.
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		public unsafe void Serialize(NetworkWriter writer)
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtr(writer);
-			IntPtr arg = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EmptyMessage.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_NetworkWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&valuePtr), ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), EmptyMessage.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_NetworkWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&valuePtr), ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -51,9 +51,9 @@ namespace UnityEngine.Networking.NetworkSystem
 		[CallerCount(0)]
 		public unsafe EmptyMessage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EmptyMessage>.NativeClassPtr))
 		{
-			IntPtr arg = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(EmptyMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(EmptyMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static EmptyMessage()

@@ -23,25 +23,25 @@ namespace UnityEngine.Networking.NetworkSystem
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2949536, XrefRangeEnd = 2949538, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void Deserialize(NetworkReader reader)
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IntPtr arg = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			// The virtual lookup on the native class means a native subclass override is the one
 			// that runs.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ErrorMessage.NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_NetworkReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&valuePtr), ref arg);
-			// Rethrows a native exception recorded in arg. When arg stays zero, nothing is thrown.
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ErrorMessage.NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_NetworkReader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&valuePtr), ref exc);
+			// Rethrows a native exception recorded in exc. When exc stays zero, nothing is thrown.
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2949538, XrefRangeEnd = 2949539, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		public unsafe void Serialize(NetworkWriter writer)
 		{
-			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr valuePtr = IL2CPP.Il2CppObjectBaseToPtr(writer);
-			IntPtr arg = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ErrorMessage.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_NetworkWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&valuePtr), ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ErrorMessage.NativeMethodInfoPtr_Serialize_Public_Virtual_Void_NetworkWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&valuePtr), ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>
@@ -51,9 +51,9 @@ namespace UnityEngine.Networking.NetworkSystem
 		[CallerCount(0)]
 		public unsafe ErrorMessage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ErrorMessage>.NativeClassPtr))
 		{
-			IntPtr arg = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(ErrorMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(ErrorMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>

@@ -22,11 +22,11 @@ namespace UnityEngine.Networking.NetworkSystem
 		[CallerCount(0)]
 		public unsafe NotReadyMessage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NotReadyMessage>.NativeClassPtr))
 		{
-			IntPtr arg = default(IntPtr);
+			IntPtr exc = default(IntPtr);
 			// Runs the native constructor on the freshly allocated object, and a failure there
 			// surfaces on the next line.
-			IL2CPP.il2cpp_runtime_invoke(NotReadyMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IL2CPP.il2cpp_runtime_invoke(NotReadyMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static NotReadyMessage()

@@ -176,17 +176,17 @@ namespace UnityEngine.Networking.NetworkSystem
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_playerIds));
+				IntPtr arrayPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeerInfoMessage.NativeFieldInfoPtr_playerIds));
 				Il2CppStructArray<PeerInfoPlayer> result;
 				// A native null array becomes a managed null instead of a wrapper around a zero
 				// pointer.
-				if (value == IntPtr.Zero)
+				if (arrayPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new Il2CppStructArray<PeerInfoPlayer>(value);
+					result = new Il2CppStructArray<PeerInfoPlayer>(arrayPtr);
 				}
 				return result;
 			}

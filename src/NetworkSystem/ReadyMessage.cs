@@ -22,9 +22,9 @@ namespace UnityEngine.Networking.NetworkSystem
 		[CallerCount(0)]
 		public unsafe ReadyMessage() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReadyMessage>.NativeClassPtr))
 		{
-			IntPtr arg = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(ReadyMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
-			Il2CppException.RaiseExceptionIfNecessary(arg);
+			IntPtr exc = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(ReadyMessage.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		static ReadyMessage()
